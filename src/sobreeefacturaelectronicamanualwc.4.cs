@@ -166,10 +166,10 @@ namespace GeneXus.Programs
                 {
                     A316FEQRImageType = H005I2_A316FEQRImageType[0];
                     n316FEQRImageType = H005I2_n316FEQRImageType[0];
-                    edtFEQRImage_Filename = A316FEQRImageType;
+                    edtFEQRImage_Filetype = A316FEQRImageType;
                     A315FEQRImageName = H005I2_A315FEQRImageName[0];
                     n315FEQRImageName = H005I2_n315FEQRImageName[0];
-                    edtFEQRImage_Filetype = A315FEQRImageName;
+                    edtFEQRImage_Filename = A315FEQRImageName;
                     A1EmpresaId = H005I2_A1EmpresaId[0];
                     context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
                     A236SobreEEId = H005I2_A236SobreEEId[0];
@@ -322,10 +322,10 @@ namespace GeneXus.Programs
                     {
                         A316FEQRImageType = H005I3_A316FEQRImageType[0];
                         n316FEQRImageType = H005I3_n316FEQRImageType[0];
-                        edtFEQRImage_Filename = A316FEQRImageType;
+                        edtFEQRImage_Filetype = A316FEQRImageType;
                         A315FEQRImageName = H005I3_A315FEQRImageName[0];
                         n315FEQRImageName = H005I3_n315FEQRImageName[0];
-                        edtFEQRImage_Filetype = A315FEQRImageName;
+                        edtFEQRImage_Filename = A315FEQRImageName;
                         A1EmpresaId = H005I3_A1EmpresaId[0];
                         context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
                         A236SobreEEId = H005I3_A236SobreEEId[0];

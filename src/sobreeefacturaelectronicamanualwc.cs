@@ -15,6 +15,7 @@ namespace GeneXus.Programs {
       private short GxWebError;
       private short nDynComponent;
       private short nRC_Grid;
+      private short nGXsfl_12_idx=1 ;
       /// <summary>
       /// These three short columns are the only ones with a GXCombobox field of their own
       /// (cmbFEIDDocTipoCFE, cmbFEIDDocFmaPago, cmbFERECTipoDocRecep). Each also has a null flag
@@ -142,6 +143,7 @@ namespace GeneXus.Programs {
       private string gxfirstwebparm;
       private string gxfirstwebparm_bkp;
       private string sPrefix;
+      private string sGXsfl_12_idx="0001" ;
       private string sCompPrefix;
       private string sSFPrefix;
       private string edtavDelete_Tooltiptext;
