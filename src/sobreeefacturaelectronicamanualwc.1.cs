@@ -33,7 +33,6 @@ namespace GeneXus.Programs {
       {
          INITWEB( ) ;
          gxfirstwebparm = GetFirstPar( "EmpresaId");
-         gxfirstwebparm_bkp = gxfirstwebparm;
          if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
          {
             nDynComponent = 1;
@@ -75,7 +74,6 @@ namespace GeneXus.Programs {
             cleanup();
             return  ;
          }
-         entryPointCalled = false;
          AV7EmpresaId = (long)(NumberUtil.Val( gxfirstwebparm, "."));
          AV8SobreEEId = (long)(NumberUtil.Val( GetNextPar( ), "."));
          PA5I2( ) ;
@@ -90,7 +88,6 @@ namespace GeneXus.Programs {
       protected void INITWEB( )
       {
          initialize_properties( ) ;
-         nGotPars = (short)(1);
       }
 
       protected void createObjects( )

@@ -193,8 +193,8 @@ namespace GeneXus.Programs {
          while ( nGXsfl_12_idx <= nRC_Grid )
          {
             sendrow_122( ) ;
-            nGXsfl_12_idx = (short)((subGrid_Islastpage==1)&&(nGXsfl_12_idx+1>subGrid_Recordsperpage( )) ? 1 : nGXsfl_12_idx+1);
-            sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_12_idx), 4, 0)), 4, "0");
+            this.nGXsfl_12_idx = nGXsfl_12_idx = (short)((subGrid_Islastpage==1)&&(nGXsfl_12_idx+1>subGrid_Recordsperpage( )) ? 1 : nGXsfl_12_idx+1);
+            this.sGXsfl_12_idx = sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_12_idx), 4, 0)), 4, "0");
             SubsflControlProps_122( ) ;
          }
          context.GX_webresponse.AddString(GridContainer.ToJavascriptSource());

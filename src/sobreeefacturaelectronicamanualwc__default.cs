@@ -15,31 +15,31 @@ namespace GeneXus.Programs {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])
-       };
-    }
+         };
+      }
 
-    private static CursorDef[] def;
-    private void cursorDefinitions( )
-    {
-       if ( def == null )
-       {
-          Object[] prmH005I2 ;
-          prmH005I2 = new Object[] {
-          new ParDef("AV7EmpresaId",GXType.Int64) ,
-          new ParDef("AV8SobreEEId",GXType.Int64)
-          } ;
-          Object[] prmH005I3 ;
-          prmH005I3 = new Object[] {
-          new ParDef("AV7EmpresaId",GXType.Int64) ,
-          new ParDef("AV8SobreEEId",GXType.Int64)
-          } ;
-          Object[] prmH005I4 ;
-          prmH005I4 = new Object[] {
-          new ParDef("AV7EmpresaId",GXType.Int64) ,
-          new ParDef("AV8SobreEEId",GXType.Int64)
-          } ;
-          def= new CursorDef[] {
-              new CursorDef("H005I2", "SELECT " +
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmH005I2 ;
+            prmH005I2 = new Object[] {
+            new ParDef("AV7EmpresaId",GXType.Int64) ,
+            new ParDef("AV8SobreEEId",GXType.Int64)
+            } ;
+            Object[] prmH005I3 ;
+            prmH005I3 = new Object[] {
+            new ParDef("AV7EmpresaId",GXType.Int64) ,
+            new ParDef("AV8SobreEEId",GXType.Int64)
+            } ;
+            Object[] prmH005I4 ;
+            prmH005I4 = new Object[] {
+            new ParDef("AV7EmpresaId",GXType.Int64) ,
+            new ParDef("AV8SobreEEId",GXType.Int64)
+            } ;
+            /* H005I2 reads the page; H005I3, the same rows, when the page fell past them */
+            string sSelectFECab = "SELECT " +
             "FEQRImageType, FEQRImageName, EmpresaId, SobreEEId, SobreId, FEIDUnico, FEFinInterfase, FEFacturaSincronizada, FEFacturaIdUnico, FEFacturaEsExterna," +
             "FECorreoReceptor, FEAdenda, FETOTMntPagar, FETOTMontoNF, FETOTCantLinDet, FETOTMntTotRetenido, FETOTMntTotal, FETOTMntIVAOtra, FETOTMntIVATasaBasica," +
             "FETOTMntIVATasaMin, FETOTIVATasaBasica, FETOTIVATasaMin, FETOTMntNetoIVAOtra, FETOTMntNetoIVATasaBasica, FETOTMntNetoIvaTasaMin, FETOTMntIVaenSusp," +
@@ -48,30 +48,23 @@ namespace GeneXus.Programs {
             "FEEMIDepartamento, FEEMICiudad, FEEMIDomFiscal, FEEMICdgDGISucur, FEEMIEmiSucursal, FEEMICorreoEmisor, FEEMIGiroEmis, FEEMINomComercial, FEEMIRznSoc," +
             "FEEMIRUCEmisor, FEIDDocViaTransp, FEIDDocModVenta, FEIDDocClauVenta, FEIDDocFchVenc, FEIDDocFmaPago, FEIDDocMntBruto, FEIDDocPeriodoHasta," +
             "FEIDDocPeriodoDesde, FEIDDocTipoTraslado, FEIDDocFchEmis, FEIDDocNro, FEIDDocSerie, FEIDDocTipoCFE, FECabId, FEFechaAlta, FEQRImage " +
-            " FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId) ORDER BY EmpresaId, FECabId, FEFechaAlta",false, prmH005I2)
-             ,new CursorDef("H005I3", "SELECT " +
-            "FEQRImageType, FEQRImageName, EmpresaId, SobreEEId, SobreId, FEIDUnico, FEFinInterfase, FEFacturaSincronizada, FEFacturaIdUnico, FEFacturaEsExterna," +
-            "FECorreoReceptor, FEAdenda, FETOTMntPagar, FETOTMontoNF, FETOTCantLinDet, FETOTMntTotRetenido, FETOTMntTotal, FETOTMntIVAOtra, FETOTMntIVATasaBasica," +
-            "FETOTMntIVATasaMin, FETOTIVATasaBasica, FETOTIVATasaMin, FETOTMntNetoIVAOtra, FETOTMntNetoIVATasaBasica, FETOTMntNetoIvaTasaMin, FETOTMntIVaenSusp," +
-            "FETOTMntImpuestoPerc, FETOTMntExpoyAsim, FETOTMntNoGrv, FETOTTpoCambio, FETOTTpoMoneda, FERECCompraId, FERECLugarDestEnt, FERECInfoAdicional, FERECCP," +
-            "FERECPaisRecep, FERECDeptoRecep, FERECCiudadRecep, FERECDirRecep, FERECRznSocRecep, FERECDocRecep, FERECCodPaisRecep, FERECTipoDocRecep," +
-            "FEEMIDepartamento, FEEMICiudad, FEEMIDomFiscal, FEEMICdgDGISucur, FEEMIEmiSucursal, FEEMICorreoEmisor, FEEMIGiroEmis, FEEMINomComercial, FEEMIRznSoc," +
-            "FEEMIRUCEmisor, FEIDDocViaTransp, FEIDDocModVenta, FEIDDocClauVenta, FEIDDocFchVenc, FEIDDocFmaPago, FEIDDocMntBruto, FEIDDocPeriodoHasta," +
-            "FEIDDocPeriodoDesde, FEIDDocTipoTraslado, FEIDDocFchEmis, FEIDDocNro, FEIDDocSerie, FEIDDocTipoCFE, FECabId, FEFechaAlta, FEQRImage " +
-            " FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId) ORDER BY EmpresaId, FECabId, FEFechaAlta",false, prmH005I3)
-             ,new CursorDef("H005I4", "SELECT COUNT(*) FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId)",false, prmH005I4)
-          };
-       }
-    }
+            " FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId) ORDER BY EmpresaId, FECabId, FEFechaAlta";
+            def= new CursorDef[] {
+                new CursorDef("H005I2", sSelectFECab,false, prmH005I2)
+               ,new CursorDef("H005I3", sSelectFECab,false, prmH005I3)
+               ,new CursorDef("H005I4", "SELECT COUNT(*) FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId)",false, prmH005I4)
+            };
+         }
+      }
 
-    public void getResults( int cursor ,
-                            IFieldGetter rslt ,
-                            Object[] buf )
-    {
-       switch ( cursor )
-       {
-             case 0 :
-             case 1 :
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+            case 0 :
+            case 1 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1);
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
                ((string[]) buf[2])[0] = rslt.getVarchar(2);
@@ -208,12 +201,12 @@ namespace GeneXus.Programs {
                ((string[]) buf[133])[0] = rslt.getBLOBFile(69, rslt.getVarchar(1), rslt.getVarchar(2));
                ((bool[]) buf[134])[0] = rslt.wasNull(69);
                return;
-             case 2 :
-                ((int[]) buf[0])[0] = rslt.getInt(1);
-                return;
-       }
-    }
+            case 2 :
+               ((int[]) buf[0])[0] = rslt.getInt(1);
+               return;
+         }
+      }
 
- }
+   }
 
 }

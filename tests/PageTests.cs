@@ -103,7 +103,7 @@ namespace Tests
 
          Answer rows = Web.Get("gxajaxNewRow_Grid,3,2,0002,,,");
          Assert.StartsWith("{", rows.Body);
-         Assert.Equal(2, Regex.Matches(rows.Body, "\"Name\":\"FECABID_\\d+\"").Count);
+         Assert.Equal(new[] { "FECABID_0002", "FECABID_0003" }, Regex.Matches(rows.Body, "\"Name\":\"(FECABID_\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
       }
 
       [Fact]
