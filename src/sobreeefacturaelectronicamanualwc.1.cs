@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td></tr>") ;
             context.WriteHtmlText( "<tr><td>") ;
             /* Active images/pictures */
-            GxWebStd.gx_bitmap( context, imgInsert_Internalname, context.GetImagePath( "Insert.gif", "", context.GetTheme( )), "Insert", "", sPrefix+"E'DOINSERT'.") ;
+            GxWebStd.gx_bitmap( context, imgInsert_Internalname, context.GetImagePath( "Insert.gif", "", context.GetTheme( )), "Insert", sPrefix+"E'DOINSERT'.") ;
             context.WriteHtmlText( "</td></tr>") ;
             context.WriteHtmlText( "<tr><td>") ;
             /* Table start */

@@ -137,7 +137,6 @@ namespace GeneXus.Http
    public interface IGxSession
    {
       void Set( string key, string value );
-      string Get( string key );
    }
 
    /* The ASP.NET session of the request that the context is serving. */
@@ -153,11 +152,6 @@ namespace GeneXus.Http
       public void Set( string key, string value )
       {
          context.HttpContext.Session[key] = value;
-      }
-
-      public string Get( string key )
-      {
-         return (context.HttpContext.Session[key] as string) ?? "";
       }
    }
 }

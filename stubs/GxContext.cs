@@ -155,7 +155,6 @@ namespace GeneXus.Application
 
    public class msglist
    {
-      public List<string> Messages = new List<string>();
    }
 
    public class GxWebResponse

@@ -101,7 +101,6 @@ namespace GeneXus.Utils
    {
       private readonly List<string> items = new List<string>();
       public int Count { get { return items.Count; } }
-      public void Add( string item ) { items.Add(item); }
       public object Item( int index ) { return items[index - 1]; }
    }
 
@@ -173,16 +172,10 @@ namespace GeneXus.Utils
          context.WriteHtmlText("<span" + style + "><label for=\"" + Attr(name) + "\">" + HttpUtility.HtmlEncode(title) + "</label> <input type=\"text\" class=\"Attribute\" readonly=\"readonly\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/></span>");
       }
 
-      /* An image; with an event, a button that posts the form with that event in _EventName. */
-      public static void gx_bitmap( GxContext context, string name, string src, string alt, string link, string eventName )
+      /* An image that fires an event: a button that posts the form with the event in _EventName. */
+      public static void gx_bitmap( GxContext context, string name, string src, string alt, string eventName )
       {
-         string img = "<img src=\"" + Attr(src) + "\" alt=\"" + Attr(alt) + "\" title=\"" + Attr(alt) + "\"/>";
-         if ( !string.IsNullOrEmpty(eventName) )
-            context.WriteHtmlText(EventButton(name, eventName, null, null, img));
-         else if ( !string.IsNullOrEmpty(link) )
-            context.WriteHtmlText("<a id=\"" + Attr(name) + "\" href=\"" + Attr(link) + "\">" + img + "</a>");
-         else
-            context.WriteHtmlText(img.Replace("<img ", "<img id=\"" + Attr(name) + "\" "));
+         context.WriteHtmlText(EventButton(name, eventName, null, null, "<img src=\"" + Attr(src) + "\" alt=\"" + Attr(alt) + "\" title=\"" + Attr(alt) + "\"/>"));
       }
 
       public static string EventButton( string name, string eventName, string field, string value, string content )
