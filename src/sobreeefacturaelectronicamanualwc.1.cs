@@ -5,7 +5,6 @@
  */
 using System;
 using GeneXus.Application;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;

@@ -145,8 +145,6 @@ namespace GeneXus.Application
          }
          else
          {
-            if ( string.IsNullOrEmpty(response.ContentType) || response.ContentType == "text/html" )
-               response.ContentType = "text/html";
             response.Write(GX_webresponse.ToString());
          }
          GX_webresponse.Clear();

@@ -119,14 +119,12 @@ namespace GeneXus.WebControls
    public class GXWebGrid
    {
       public int PageSize;
-      private readonly GxContext context;
       private readonly List<KeyValuePair<string, object>> properties = new List<KeyValuePair<string, object>>();
       private readonly List<GXWebColumn> columns = new List<GXWebColumn>();
       private readonly List<GXWebRow> rows = new List<GXWebRow>();
 
       public GXWebGrid( GxContext context )
       {
-         this.context = context;
       }
 
       public void AddObjectProperty( string name, object value )
