@@ -82,11 +82,13 @@ namespace Tests
       public void AWindowPastTheDataFallsBackToTheFirstPage( )
       {
          Db.DeleteCompany(907);
-         for ( int id = 1; id <= 3; id++ )
+         Db.Insert(907, 1, 10, "FEQRImage", new byte[] { 1 }, "FEQRImageName", "qr1", "FEQRImageType", "png");
+         for ( int id = 2; id <= 3; id++ )
             Db.Insert(907, id, 10);
 
          Answer page = Web.Post("907,10", "_EventName", "ERFR.", "GRID_Rows", "2", "GRID_nFirstRecordOnPage", "10");
          Assert.Equal(new[] { "1", "2" }, page.Column("FECABID"));
+         Assert.Matches("<a id=\"FEQRIMAGE_0001\" href=\"PublicTempStorage/[^\"]+\" type=\"png\" download=\"qr1\">qr1</a>", page.Body);
          Assert.Contains("id=\"GRID_nFirstRecordOnPage\" value=\"0\"", page.Body);
       }
 
