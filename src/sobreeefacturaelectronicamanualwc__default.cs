@@ -23,18 +23,9 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
-            Object[] prmH005I2 ;
-            prmH005I2 = new Object[] {
-            new ParDef("AV7EmpresaId",GXType.Int64) ,
-            new ParDef("AV8SobreEEId",GXType.Int64)
-            } ;
-            Object[] prmH005I3 ;
-            prmH005I3 = new Object[] {
-            new ParDef("AV7EmpresaId",GXType.Int64) ,
-            new ParDef("AV8SobreEEId",GXType.Int64)
-            } ;
-            Object[] prmH005I4 ;
-            prmH005I4 = new Object[] {
+            /* All three cursors take the company and the envelope */
+            Object[] prmFECab ;
+            prmFECab = new Object[] {
             new ParDef("AV7EmpresaId",GXType.Int64) ,
             new ParDef("AV8SobreEEId",GXType.Int64)
             } ;
@@ -50,9 +41,9 @@ namespace GeneXus.Programs {
             "FEIDDocPeriodoDesde, FEIDDocTipoTraslado, FEIDDocFchEmis, FEIDDocNro, FEIDDocSerie, FEIDDocTipoCFE, FECabId, FEFechaAlta, FEQRImage " +
             " FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId) ORDER BY EmpresaId, FECabId, FEFechaAlta";
             def= new CursorDef[] {
-                new CursorDef("H005I2", sSelectFECab,false, prmH005I2)
-               ,new CursorDef("H005I3", sSelectFECab,false, prmH005I3)
-               ,new CursorDef("H005I4", "SELECT COUNT(*) FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId)",false, prmH005I4)
+                new CursorDef("H005I2", sSelectFECab,false, prmFECab)
+               ,new CursorDef("H005I3", sSelectFECab,false, prmFECab)
+               ,new CursorDef("H005I4", "SELECT COUNT(*) FROM FECab WHERE (EmpresaId = :AV7EmpresaId) AND (SobreEEId = :AV8SobreEEId)",false, prmFECab)
             };
          }
       }
