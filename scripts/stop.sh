@@ -3,7 +3,6 @@
 set -euo pipefail
 
 RUN=/tmp/einvoice-host
-ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd -P)"
 
 stop_pid() { # name pidfile
   local pid
