@@ -576,7 +576,6 @@ namespace GeneXus.Programs
 			// Sets the fixed program name once the provider is built, replacing the empty value
 			// assigned at the start of the method.
 			AV17Pgmname = "SobreEEFacturaElectronicaManualWC";
-			AV17Pgmname = "SobreEEFacturaElectronicaManualWC";
 			// Resets the context's error code as the very last step. Whatever value it held
 			// before, including any set while the provider was being built, it reads 0 when
 			// initialize returns.
