@@ -86,8 +86,7 @@ namespace GeneXus.Programs
             edtFEFinInterfase_Internalname = sPrefix + "FEFININTERFASE_" + sGXsfl_12_idx;
             edtFEIDUnico_Internalname = sPrefix + "FEIDUNICO_" + sGXsfl_12_idx;
             edtSobreId_Internalname = sPrefix + "SOBREID_" + sGXsfl_12_idx;
-            bool isModified = ((!String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc))) || (context.nUserReturn==1));
-            if (!isModified)
+            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && context.nUserReturn != 1 )
             {
                 edtavUpdate_Internalname = sPrefix + "vUPDATE_" + sGXsfl_12_idx;
                 edtavDelete_Internalname = sPrefix + "vDELETE_" + sGXsfl_12_idx;
