@@ -35,7 +35,7 @@ namespace GeneXus.Programs
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
          sDynURL = sGXDynURL;
-         nGotPars = (short)(1);
+         nGotPars = 1;
          nGXWrapped = 1;
          context.SetWrapped(true);
          PA5I2( ) ;
@@ -231,7 +231,7 @@ namespace GeneXus.Programs
          while ( idxLst <= Form.Jscriptsrc.Count )
          {
             context.AddJavascriptSource(StringUtil.RTrim( ((String)(Form.Jscriptsrc.Item(idxLst)))), "?201482417122440");
-            idxLst = (int)(idxLst+1);
+            idxLst = idxLst+1;
          }
       }
 

@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
             AV7EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
             AV8SobreEEId = (long)(NumberUtil.Val( GetNextPar( ), "."));
             setjustcreated();
-            componentprepare(new Object[] {(string)sCompPrefix,(string)sSFPrefix,(long)AV7EmpresaId,(long)AV8SobreEEId});
+            componentprepare(new Object[] {sCompPrefix,sSFPrefix,AV7EmpresaId,AV8SobreEEId});
             componentstart();
             componentdraw();
             return  ;
@@ -519,7 +519,7 @@ namespace GeneXus.Programs {
       protected void sendrow_122( )
       {
          SubsflControlProps_122( ) ;
-         subGrid_Linesclass = subGrid_Class+((((int)((nGXsfl_12_idx) % (2))) == 0) ? "Even" : "Odd");
+         subGrid_Linesclass = subGrid_Class+(((nGXsfl_12_idx % 2) == 0) ? "Even" : "Odd");
          GridRow = new GXWebRow();
          GridRow.Class = subGrid_Linesclass;
          GridRow.AddColumnProperties("bitmap", new Object[] {edtavUpdate_Internalname, (String.IsNullOrEmpty(StringUtil.RTrim( AV13Update)) ? AV18Update_GXI : AV13Update), edtavUpdate_Tooltiptext, edtavUpdate_Link});
@@ -608,7 +608,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            return (int)(-1) ;
+            return -1 ;
          }
       }
 
@@ -618,7 +618,7 @@ namespace GeneXus.Programs {
          pr_default.execute(2, new Object[] {AV7EmpresaId, AV8SobreEEId});
          GRID_nRecordCount = H005I4_AGRID_nRecordCount[0];
          pr_default.close(2);
-         return (int)(GRID_nRecordCount) ;
+         return GRID_nRecordCount ;
       }
 
       protected short subgrid_firstpage( )
@@ -631,7 +631,7 @@ namespace GeneXus.Programs {
       {
          if ( GRID_nEOF == 0 )
          {
-            GRID_nFirstRecordOnPage = (int)(GRID_nFirstRecordOnPage+subGrid_Recordsperpage( ));
+            GRID_nFirstRecordOnPage = GRID_nFirstRecordOnPage+subGrid_Recordsperpage( );
          }
          return (short)(((GRID_nEOF==0) ? 0 : 2)) ;
       }
@@ -640,7 +640,7 @@ namespace GeneXus.Programs {
       {
          if ( GRID_nFirstRecordOnPage >= subGrid_Recordsperpage( ) )
          {
-            GRID_nFirstRecordOnPage = (int)(GRID_nFirstRecordOnPage-subGrid_Recordsperpage( ));
+            GRID_nFirstRecordOnPage = GRID_nFirstRecordOnPage-subGrid_Recordsperpage( );
          }
          else
          {
@@ -654,13 +654,13 @@ namespace GeneXus.Programs {
          GRID_nRecordCount = subGrid_Recordcount( );
          if ( GRID_nRecordCount > subGrid_Recordsperpage( ) )
          {
-            if ( ((int)((GRID_nRecordCount) % (subGrid_Recordsperpage( )))) == 0 )
+            if ( ( GRID_nRecordCount % subGrid_Recordsperpage( ) ) == 0 )
             {
-               GRID_nFirstRecordOnPage = (int)(GRID_nRecordCount-subGrid_Recordsperpage( ));
+               GRID_nFirstRecordOnPage = GRID_nRecordCount-subGrid_Recordsperpage( );
             }
             else
             {
-               GRID_nFirstRecordOnPage = (int)(GRID_nRecordCount-((int)((GRID_nRecordCount) % (subGrid_Recordsperpage( )))));
+               GRID_nFirstRecordOnPage = GRID_nRecordCount-( GRID_nRecordCount % subGrid_Recordsperpage( ) );
             }
          }
          else
@@ -705,7 +705,7 @@ namespace GeneXus.Programs {
             nGXsfl_12_idx = (short)(nGXsfl_12_idx+1);
             sGXsfl_12_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_12_idx), 4, 0), 4, "0");
          }
-         GRID_nCurrentRecord = (int)(GRID_nCurrentRecord+1);
+         GRID_nCurrentRecord = GRID_nCurrentRecord+1;
       }
 
       protected void S112( )
