@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
             componentdraw();
             return  ;
          }
-         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_"+"Grid") == 0 )
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Grid") == 0 )
          {
             setAjaxCallMode();
             nRC_Grid = (short)(NumberUtil.Val( GetNextPar( ), "."));
@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
             cleanup();
             return  ;
          }
-         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxGridRefresh_"+"Grid") == 0 )
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxGridRefresh_Grid") == 0 )
          {
             setAjaxCallMode();
             Grid_PageSize12 = (int)(NumberUtil.Val( GetNextPar( ), "."));
@@ -604,7 +604,7 @@ namespace GeneXus.Programs {
       {
          if ( subGrid_Rows > 0 )
          {
-            return subGrid_Rows*1 ;
+            return subGrid_Rows ;
          }
          else
          {
@@ -676,11 +676,6 @@ namespace GeneXus.Programs {
          returnInSub = false;
          /* Execute user subroutine: 'PREPARETRANSACTION' */
          S112 ();
-         if ( returnInSub )
-         {
-            returnInSub = true;
-            if (true) return;
-         }
       }
 
       protected void E115I2( )
