@@ -54,10 +54,7 @@ namespace GeneXus.Programs
 
       public override void componentbind( Object[] obj )
       {
-         if ( IsUrlCreated( ))
-         {
-         }
-         else
+         if ( ! IsUrlCreated( ) )
          {
             sCtrlAV7EmpresaId = (string)(getParm(obj,0));
             sCtrlAV8SobreEEId = (string)(getParm(obj,1));

@@ -101,9 +101,6 @@ namespace GeneXus.Programs {
                A25FERECTipoDocRecep = (short)(NumberUtil.Val( cmbFERECTipoDocRecep.getValidValue(StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 2, 0)), "."));
                n25FERECTipoDocRecep = false;
             }
-            if ( ! context.isAjaxRequest( ) )
-            {
-            }
             nDonePA = 1;
          }
       }
