@@ -76,7 +76,7 @@ namespace GeneXus.WebControls
          if ( type == "combobox" )
          {
             GXCombobox combo = (GXCombobox)props[0];
-            html = "<select class=\"Attribute\" name=\"" + A(combo.Name) + "\" id=\"" + A(combo.Name) + "\"><option value=\"" + A(combo.CurrentValue) + "\" selected=\"selected\">" + H(combo.Description) + "</option></select>";
+            html = "<select class=\"Attribute\" name=\"" + GxWebStd.Attr(combo.Name) + "\" id=\"" + GxWebStd.Attr(combo.Name) + "\"><option value=\"" + GxWebStd.Attr(combo.CurrentValue) + "\" selected=\"selected\">" + HttpUtility.HtmlEncode(combo.Description) + "</option></select>";
             json = Json("combobox", combo.Name, "Value", combo.CurrentValue, "Text", combo.Description);
          }
          else
@@ -86,19 +86,19 @@ namespace GeneXus.WebControls
             if ( type == "bitmap" )
             {
                string link = (string)props[3], tooltip = (string)props[2];
-               string img = "<img id=\"" + A(name) + "\" src=\"" + A(value) + "\" alt=\"" + A(tooltip) + "\" title=\"" + A(tooltip) + "\"/>";
-               html = string.IsNullOrEmpty(link) ? img : "<a href=\"" + A(link) + "\">" + img + "</a>";
+               string img = "<img id=\"" + GxWebStd.Attr(name) + "\" src=\"" + GxWebStd.Attr(value) + "\" alt=\"" + GxWebStd.Attr(tooltip) + "\" title=\"" + GxWebStd.Attr(tooltip) + "\"/>";
+               html = string.IsNullOrEmpty(link) ? img : "<a href=\"" + GxWebStd.Attr(link) + "\">" + img + "</a>";
                json = Json("bitmap", name, "Src", value, "Link", link);
             }
             else if ( type == "blob" )
             {
                string fileName = (string)props[2], fileType = (string)props[3];
-               html = string.IsNullOrEmpty(value) ? "<span id=\"" + A(name) + "\"></span>" : "<a id=\"" + A(name) + "\" href=\"" + A(value) + "\" type=\"" + A(fileType) + "\" download=\"" + A(fileName) + "\">" + H(fileName) + "</a>";
+               html = string.IsNullOrEmpty(value) ? "<span id=\"" + GxWebStd.Attr(name) + "\"></span>" : "<a id=\"" + GxWebStd.Attr(name) + "\" href=\"" + GxWebStd.Attr(value) + "\" type=\"" + GxWebStd.Attr(fileType) + "\" download=\"" + GxWebStd.Attr(fileName) + "\">" + HttpUtility.HtmlEncode(fileName) + "</a>";
                json = Json("blob", name, "Url", value, "FileName", fileName);
             }
             else
             {
-               html = "<input type=\"text\" class=\"Attribute\" readonly=\"readonly\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\"/>";
+               html = "<input type=\"text\" class=\"Attribute\" readonly=\"readonly\" name=\"" + GxWebStd.Attr(name) + "\" id=\"" + GxWebStd.Attr(name) + "\" value=\"" + GxWebStd.Attr(value) + "\"/>";
                json = Json("edit", name, "Value", value, null, null);
             }
          }
@@ -111,9 +111,6 @@ namespace GeneXus.WebControls
          string json = "{\"Type\":" + GxJson.Str(type) + ",\"Name\":" + GxJson.Str(name) + ",\"" + key1 + "\":" + GxJson.Str(value1);
          return json + (key2 == null ? "" : ",\"" + key2 + "\":" + GxJson.Str(value2)) + "}";
       }
-
-      internal static string A( string value ) { return HttpUtility.HtmlAttributeEncode(value ?? ""); }
-      internal static string H( string value ) { return HttpUtility.HtmlEncode(value ?? ""); }
    }
 
    public class GXWebGrid
@@ -167,14 +164,14 @@ namespace GeneXus.WebControls
       public string ToHtml( )
       {
          string prefix = Property("CmpContext");
-         StringBuilder html = new StringBuilder("<div id=\"" + GXWebRow.A(prefix + "GridContainerDiv") + "\">");
-         html.Append("<table id=\"" + GXWebRow.A(Property("Internalname") + "ContainerTbl") + "\" class=\"" + GXWebRow.A(Property("Class")) + "\"><thead><tr>");
+         StringBuilder html = new StringBuilder("<div id=\"" + GxWebStd.Attr(prefix + "GridContainerDiv") + "\">");
+         html.Append("<table id=\"" + GxWebStd.Attr(Property("Internalname") + "ContainerTbl") + "\" class=\"" + GxWebStd.Attr(Property("Class")) + "\"><thead><tr>");
          foreach ( GXWebColumn column in columns )
-            html.Append("<th>").Append(GXWebRow.H(column.Title)).Append("</th>");
+            html.Append("<th>").Append(HttpUtility.HtmlEncode(column.Title)).Append("</th>");
          html.Append("</tr></thead><tbody>");
          foreach ( GXWebRow row in rows )
          {
-            html.Append("<tr class=\"" + GXWebRow.A(row.Class) + "\">");
+            html.Append("<tr class=\"" + GxWebStd.Attr(row.Class) + "\">");
             foreach ( string cell in row.CellsHtml )
                html.Append("<td>").Append(cell).Append("</td>");
             html.Append("</tr>");
