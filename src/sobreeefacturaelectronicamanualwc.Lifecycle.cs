@@ -119,7 +119,6 @@ namespace GeneXus.Programs {
       protected void STRUP5I0( )
       {
          /* Before Start, stand alone formulas. */
-         AV17Pgmname = "SobreEEFacturaElectronicaManualWC";
          context.Gx_err = 0;
          /* Execute Start event if defined. */
          context.wbGlbDoneStart = 0;
