@@ -192,8 +192,9 @@ public class GxFile
    public string WriteBlob( byte[] data, string name, string type )
    {
       string fileName = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(name) + (string.IsNullOrEmpty(type) ? "" : "." + Path.GetFileName(type));
-      Directory.CreateDirectory(Path.Combine(basePath, "PublicTempStorage"));
-      File.WriteAllBytes(Path.Combine(Path.Combine(basePath, "PublicTempStorage"), fileName), data);
+      string folder = Path.Combine(basePath, "PublicTempStorage");
+      Directory.CreateDirectory(folder);
+      File.WriteAllBytes(Path.Combine(folder, fileName), data);
       return "PublicTempStorage/" + fileName;
    }
 }

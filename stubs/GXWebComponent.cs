@@ -119,7 +119,7 @@ namespace GeneXus.Http
 
       public void AddStyleSheetFile( string name, string version )
       {
-         context.WriteHtmlText("<link rel=\"stylesheet\" href=\"" + HttpUtility.HtmlAttributeEncode(name + version) + "\"/>");
+         context.WriteHtmlText("<link rel=\"stylesheet\" href=\"" + GxWebStd.Attr(name + version) + "\"/>");
       }
 
       public void AddThemeStyleSheetFile( string dir, string name, string version )

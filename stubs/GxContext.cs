@@ -80,7 +80,7 @@ namespace GeneXus.Application
 
       public void AddJavascriptSource( string src, string version )
       {
-         WriteHtmlText("<script src=\"" + HttpUtility.HtmlAttributeEncode(src + version) + "\"></script>");
+         WriteHtmlText("<script src=\"" + GxWebStd.Attr(src + version) + "\"></script>");
       }
 
       public string GetImagePath( string name, string dir, string theme )
