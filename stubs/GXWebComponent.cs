@@ -96,14 +96,13 @@ namespace GeneXus.Http
          return false;
       }
 
+      /* No parent page runs here to look up the component or its messages by prefix. */
       public void AddComponentObject( string prefix, string name )
       {
-         context.ComponentObjects[prefix] = name;
       }
 
       public void SaveComponentMsgList( string prefix )
       {
-         context.ComponentMsgLists[prefix] = context.GX_msglist;
       }
 
       public void setAjaxCallMode( )

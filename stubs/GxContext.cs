@@ -26,12 +26,9 @@ namespace GeneXus.Application
       public GxWebResponse GX_webresponse = new GxWebResponse();
       public HttpAjaxContext httpAjaxContext = new HttpAjaxContext();
       public LocalUtil localUtil = new LocalUtil();
-      public Dictionary<string, string> ComponentObjects = new Dictionary<string, string>();
-      public Dictionary<string, msglist> ComponentMsgLists = new Dictionary<string, msglist>();
       private readonly Dictionary<string, string> cookiesSet = new Dictionary<string, string>();
       private readonly List<IDisposable> connections = new List<IDisposable>();
       private string theme = "";
-      private bool wrapped;
       private bool ajaxCall;
 
       public GxContext( )
@@ -98,9 +95,9 @@ namespace GeneXus.Application
          return theme;
       }
 
+      /* The component keeps its own wrapped flag (nGXWrapped); nothing here reads the context's. */
       public void SetWrapped( bool value )
       {
-         wrapped = value;
       }
 
       public bool isAjaxRequest( )
