@@ -1,5 +1,5 @@
-/* What only the server side shows: the transaction context left in the session by the insert
-   (J6), and a parent's componentprocess acting on the component of its prefix (J8). */
+/* What only the server side shows: the transaction context left in the session by the insert,
+   and a parent's componentprocess acting on the component of its prefix. */
 using Xunit;
 
 namespace Tests

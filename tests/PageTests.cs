@@ -1,6 +1,6 @@
-/* The jobs through the real host: the list (J1), events by post (J2), paging (J3), the ajax
-   refresh and new rows (J4, J5), the insert redirect and the row links (J6, J7) and the
-   component loaded by a request of its own with a prefix (J8). */
+/* The jobs through the real host: the list, events by post, paging, the ajax refresh and new
+   rows, the insert redirect and the row links, and the component loaded by a request of its
+   own with a prefix. */
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;

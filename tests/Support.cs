@@ -74,10 +74,13 @@ namespace Tests
 
       public static Answer Post( string query, params string[] fields )
       {
-         var body = new StringBuilder();
-         for ( int i = 0; i < fields.Length; i += 2 )
-            body.Append(i == 0 ? "" : "&").Append(HttpUtility.UrlEncode(fields[i])).Append('=').Append(HttpUtility.UrlEncode(fields[i + 1]));
-         return Send(query, body.ToString());
+         return Send(query, Form(fields));
+      }
+
+      /* The fields (name, value, name, value...) as a URL-encoded form body. */
+      public static string Form( string[] fields )
+      {
+         return string.Join("&", Enumerable.Range(0, fields.Length / 2).Select(i => HttpUtility.UrlEncode(fields[2 * i]) + "=" + HttpUtility.UrlEncode(fields[2 * i + 1])));
       }
 
       static Answer Send( string query, string form )
@@ -117,8 +120,7 @@ namespace Tests
       /* A POST of the fields, with a session of its own, as the current request. */
       public static HttpContext Post( string query, params string[] fields )
       {
-         var form = string.Join("&", Enumerable.Range(0, fields.Length / 2).Select(i => HttpUtility.UrlEncode(fields[2 * i]) + "=" + HttpUtility.UrlEncode(fields[2 * i + 1])));
-         var context = new HttpContext(new PostRequest(query, form));
+         var context = new HttpContext(new PostRequest(query, Web.Form(fields)));
          SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
          HttpContext.Current = context;
          return context;
